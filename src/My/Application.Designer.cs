@@ -2,6 +2,33 @@ namespace MNLiens.My;
 
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+{
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    public MyApplication() : base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
+    {
+        IsSingleInstance = false;
+        EnableVisualStyles = true;
+        SaveMySettingsOnExit = true;
+        ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
+    }
+
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    protected override void OnCreateMainForm()
+    {
+        MainForm = MyProject.Forms.Form1;
+    }
+
+    [global::System.STAThread()]
+    [global::System.Diagnostics.DebuggerHiddenAttribute()]
+    internal static void Main(string[] Args)
+    {
+        MyProject.Application.Run(Args);
+    }
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
 {
     [global::System.Diagnostics.DebuggerHiddenAttribute()]
