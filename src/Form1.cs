@@ -27,12 +27,13 @@ namespace MNLiens
             dialog.InitialDirectory = MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
             if (dialog.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
                 SendFile(dialog.FileName);
+            dialog.Dispose();
         }
 
         private void SendFile(string f)
         {
+            using (var login = new Login() { })
             {
-                var login = new Login() { };
                 if (login.ShowDialog() == DialogResult.OK)
                 {
                     var s = string.Format(@"{0}/mnliens.txt", MyProject.Computer.FileSystem.SpecialDirectories.Temp);
@@ -68,17 +69,22 @@ namespace MNLiens
                     Proc.StartInfo.CreateNoWindow = true;
                     s = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.bat";
                     Proc.StartInfo.FileName = s;
+                    var uploaded = false;
                     try
                     {
                         Proc.Start();
                         string output = Proc.StandardOutput.ReadToEnd();
                         Proc.WaitForExit();
+                        uploaded = Array.Exists(System.IO.File.ReadAllLines($@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.log"), line => line.StartsWith("226"));
                     }
                     finally
                     {
                         System.IO.File.Delete($@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.txt");
                     }
-                    MessageBox.Show("File successfully uploaded", "Upload Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (uploaded)
+                        MessageBox.Show("File successfully uploaded", "Upload Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    else
+                        MessageBox.Show($@"File upload failed, see {MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.log", "Upload Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {

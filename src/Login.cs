@@ -129,13 +129,14 @@ namespace MNLiens
             try
             {
                 conS.Open();
+                conS.Close();
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
-                MessageBox.Show("Invalid user ID or password please try again", "Invalid User for Password", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Invalid user ID or password please try again" + Environment.NewLine + exception.Message, "Invalid User for Password", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 conS.Close();
                 ProjectData.ClearProjectError();
             }
