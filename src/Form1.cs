@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 using MNLiens.My;
 
 namespace MNLiens
@@ -15,8 +14,8 @@ namespace MNLiens
 
         private void SetupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var Setup = new Setup();
-            Setup.ShowDialog();
+            var setup = new Setup();
+            setup.ShowDialog();
         }
 
         private void ButtonSendFile_Click(object sender, EventArgs e)
@@ -25,56 +24,48 @@ namespace MNLiens
 
             dialog.Multiselect = false;
             dialog.InitialDirectory = MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
-            if (dialog.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
                 SendFile(dialog.FileName);
             dialog.Dispose();
         }
 
-        private void SendFile(string f)
+        private void SendFile(string fileName)
         {
-            using (var login = new Login() { })
+            using (var login = new Login())
             {
                 if (login.ShowDialog() == DialogResult.OK)
                 {
-                    var s = string.Format(@"{0}/mnliens.txt", MyProject.Computer.FileSystem.SpecialDirectories.Temp);
-                    var writer = new System.IO.StreamWriter(s);
-                    {
+                    var path = $"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.txt";
+                    var writer = new System.IO.StreamWriter(path);
+                    writer.WriteLine($"open {MySettingsProperty.Settings.System}");
+                    writer.WriteLine(login.User);
+                    writer.WriteLine(login.Password);
+                    writer.WriteLine($"cd /{MySettingsProperty.Settings.iasp}/alderia/proddata/{MySettingsProperty.Settings.DataLibrary}/mnliens");
+                    writer.WriteLine($@"lcd ""{System.IO.Path.GetDirectoryName(fileName)}""");
+                    writer.WriteLine("bin");
+                    writer.WriteLine($"put \"{fileName}\" CNS{DateTime.Now:yyyyMMdd}.csv");
+                    writer.WriteLine("quit");
+                    writer.Flush();
+                    writer.Close();
 
+                    path = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.bat";
 
-                        writer.WriteLine($"open {My.MySettingsProperty.Settings.System}");
-                        writer.WriteLine($"{login.User}");
-                        writer.WriteLine($"{login.Password}");
-                        writer.WriteLine($@"cd {@"/" + My.MySettingsProperty.Settings.iasp}/alderia/proddata/{My.MySettingsProperty.Settings.DataLibrary}/mnliens");
-                        writer.WriteLine($@"lcd ""{System.IO.Path.GetDirectoryName(f)}""");
-                        writer.WriteLine(@"bin");
-                        writer.WriteLine($"put \"{f}\" {$"CNS{DateTime.Now:yyyyMMdd}.csv"}");
-                        writer.WriteLine(@"quit");
-                        writer.Flush();
-                        writer.Close();
-                    }
+                    writer = new System.IO.StreamWriter(path);
+                    writer.WriteLine($@"ftp -s:""{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.txt"" > ""{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.log""");
+                    writer.Flush();
+                    writer.Close();
 
-                    s = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.bat";
-
-                    writer = new System.IO.StreamWriter(s);
-                    {
-                        var bquote = $@"""{MyProject.Computer.FileSystem.SpecialDirectories.Temp + @"\mnliens.log"}""";
-                        writer.WriteLine($@"ftp -s:{$@"""{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.txt"""} > {bquote}");
-                        writer.Flush();
-                        writer.Close();
-                    }
-
-                    var Proc = new Process();
-                    Proc.StartInfo.UseShellExecute = false;
-                    Proc.StartInfo.RedirectStandardOutput = true;
-                    Proc.StartInfo.CreateNoWindow = true;
-                    s = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.bat";
-                    Proc.StartInfo.FileName = s;
+                    var process = new Process();
+                    process.StartInfo.UseShellExecute = false;
+                    process.StartInfo.RedirectStandardOutput = true;
+                    process.StartInfo.CreateNoWindow = true;
+                    process.StartInfo.FileName = path;
                     var uploaded = false;
                     try
                     {
-                        Proc.Start();
-                        string output = Proc.StandardOutput.ReadToEnd();
-                        Proc.WaitForExit();
+                        process.Start();
+                        process.StandardOutput.ReadToEnd();
+                        process.WaitForExit();
                         uploaded = Array.Exists(System.IO.File.ReadAllLines($@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.log"), line => line.StartsWith("226"));
                     }
                     finally
@@ -86,10 +77,6 @@ namespace MNLiens
                     else
                         MessageBox.Show($@"File upload failed, see {MyProject.Computer.FileSystem.SpecialDirectories.Temp}\mnliens.log", "Upload Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else
-                {
-                    return;
-                }
             }
         }
 
@@ -97,24 +84,18 @@ namespace MNLiens
         {
             try
             {
-                var argfile = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.bat";
-                System.IO.File.Delete(argfile);
+                System.IO.File.Delete($@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.bat");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
 
             try
             {
-                var argfile1 = $@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.txt";
-                System.IO.File.Delete(argfile1);
+                System.IO.File.Delete($@"{MyProject.Computer.FileSystem.SpecialDirectories.Temp}/mnliens.txt");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
             }
         }
 
