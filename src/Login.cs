@@ -62,41 +62,41 @@ namespace MNLiens
             base.SuspendLayout();
             this.UsernameLabel.Location = new Point(12, 9);
             this.UsernameLabel.Name = "UsernameLabel";
-            this.UsernameLabel.Size = new Size(220, 0x17);
+            this.UsernameLabel.Size = new Size(220, 23);
             this.UsernameLabel.TabIndex = 0;
             this.UsernameLabel.Text = "&User name";
             this.UsernameLabel.TextAlign = ContentAlignment.MiddleLeft;
-            this.PasswordLabel.Location = new Point(12, 0x42);
+            this.PasswordLabel.Location = new Point(12, 66);
             this.PasswordLabel.Name = "PasswordLabel";
-            this.PasswordLabel.Size = new Size(220, 0x17);
+            this.PasswordLabel.Size = new Size(220, 23);
             this.PasswordLabel.TabIndex = 2;
             this.PasswordLabel.Text = "&Password";
             this.PasswordLabel.TextAlign = ContentAlignment.MiddleLeft;
-            this.UsernameTextBox.Location = new Point(14, 0x1d);
+            this.UsernameTextBox.Location = new Point(14, 29);
             this.UsernameTextBox.Name = "UsernameTextBox";
             this.UsernameTextBox.Size = new Size(220, 20);
             this.UsernameTextBox.TabIndex = 1;
-            this.PasswordTextBox.Location = new Point(14, 0x56);
+            this.PasswordTextBox.Location = new Point(14, 86);
             this.PasswordTextBox.Name = "PasswordTextBox";
             this.PasswordTextBox.PasswordChar = '*';
             this.PasswordTextBox.Size = new Size(220, 20);
             this.PasswordTextBox.TabIndex = 3;
-            this.OK.Location = new Point(40, 0x83);
+            this.OK.Location = new Point(40, 131);
             this.OK.Name = "OK";
-            this.OK.Size = new Size(0x5e, 0x17);
+            this.OK.Size = new Size(94, 23);
             this.OK.TabIndex = 4;
             this.OK.Text = "&OK";
             this.Cancel.DialogResult = DialogResult.Cancel;
-            this.Cancel.Location = new Point(0x8f, 0x83);
+            this.Cancel.Location = new Point(143, 131);
             this.Cancel.Name = "Cancel";
-            this.Cancel.Size = new Size(0x5e, 0x17);
+            this.Cancel.Size = new Size(94, 23);
             this.Cancel.TabIndex = 5;
             this.Cancel.Text = "&Cancel";
             this.AcceptButton = this.OK;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.Cancel;
-            this.ClientSize = new Size(0xfb, 170);
+            this.ClientSize = new Size(251, 170);
             this.Controls.Add(this.Cancel);
             this.Controls.Add(this.OK);
             this.Controls.Add(this.PasswordTextBox);
@@ -132,19 +132,16 @@ namespace MNLiens
                 conS.Close();
                 this.DialogResult = DialogResult.OK;
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 MessageBox.Show("Invalid user ID or password please try again" + Environment.NewLine + exception.Message, "Invalid User for Password", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 conS.Close();
-                ProjectData.ClearProjectError();
             }
         }
 
         private void OK_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.UsernameTextBox.Text.Trim(), null, false) != 0)
+            if (this.UsernameTextBox.Text.Trim() != "")
             {
                 this._user = this.UsernameTextBox.Text.Trim();
             }
@@ -153,7 +150,7 @@ namespace MNLiens
                 MessageBox.Show("You must enter a user ID to continue", "Missing User ID", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (Operators.CompareString(this.PasswordTextBox.Text.Trim(), null, false) != 0)
+            if (this.PasswordTextBox.Text.Trim() != "")
             {
                 this._pw = this.PasswordTextBox.Text.Trim();
             }

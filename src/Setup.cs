@@ -68,54 +68,54 @@ namespace MNLiens
             this.Label3 = new Label();
             this.Label4 = new Label();
             base.SuspendLayout();
-            this.ButtonOK.Location = new Point(0x8f, 100);
+            this.ButtonOK.Location = new Point(143, 100);
             this.ButtonOK.Name = "ButtonOK";
-            this.ButtonOK.Size = new Size(0x4b, 0x17);
+            this.ButtonOK.Size = new Size(75, 23);
             this.ButtonOK.TabIndex = 0;
             this.ButtonOK.Text = "OK";
             this.ButtonOK.UseVisualStyleBackColor = true;
             this.ButtonCancel.DialogResult = DialogResult.Cancel;
-            this.ButtonCancel.Location = new Point(0xe0, 100);
+            this.ButtonCancel.Location = new Point(224, 100);
             this.ButtonCancel.Name = "ButtonCancel";
-            this.ButtonCancel.Size = new Size(0x4b, 0x17);
+            this.ButtonCancel.Size = new Size(75, 23);
             this.ButtonCancel.TabIndex = 1;
             this.ButtonCancel.Text = "Cancel";
             this.ButtonCancel.UseVisualStyleBackColor = true;
             this.Label1.AutoSize = true;
-            this.Label1.Location = new Point(12, 0x13);
+            this.Label1.Location = new Point(12, 19);
             this.Label1.Name = "Label1";
-            this.Label1.Size = new Size(0x4e, 13);
+            this.Label1.Size = new Size(78, 13);
             this.Label1.TabIndex = 2;
             this.Label1.Text = "iSeries System:";
-            this.TextSystem.Location = new Point(0x60, 0x10);
+            this.TextSystem.Location = new Point(96, 16);
             this.TextSystem.Name = "TextSystem";
-            this.TextSystem.Size = new Size(0xb1, 20);
+            this.TextSystem.Size = new Size(177, 20);
             this.TextSystem.TabIndex = 3;
-            this.TextDataLib.Location = new Point(0x60, 0x2d);
+            this.TextDataLib.Location = new Point(96, 45);
             this.TextDataLib.MaxLength = 10;
             this.TextDataLib.Name = "TextDataLib";
             this.TextDataLib.Size = new Size(100, 20);
             this.TextDataLib.TabIndex = 5;
             this.Label2.AutoSize = true;
-            this.Label2.Location = new Point(12, 0x2d);
+            this.Label2.Location = new Point(12, 45);
             this.Label2.Name = "Label2";
-            this.Label2.Size = new Size(0x43, 13);
+            this.Label2.Size = new Size(67, 13);
             this.Label2.TabIndex = 4;
             this.Label2.Text = "Data Library:";
-            this.Textiasp.Location = new Point(0x60, 0x47);
+            this.Textiasp.Location = new Point(96, 71);
             this.Textiasp.MaxLength = 10;
             this.Textiasp.Name = "Textiasp";
             this.Textiasp.Size = new Size(100, 20);
             this.Textiasp.TabIndex = 7;
             this.Label3.AutoSize = true;
-            this.Label3.Location = new Point(12, 0x47);
+            this.Label3.Location = new Point(12, 71);
             this.Label3.Name = "Label3";
-            this.Label3.Size = new Size(0x3b, 13);
+            this.Label3.Size = new Size(59, 13);
             this.Label3.TabIndex = 6;
             this.Label3.Text = "Data iASP:";
             this.Label4.AutoSize = true;
             this.Label4.ForeColor = Color.Red;
-            this.Label4.Location = new Point(0xdd, 0x4a);
+            this.Label4.Location = new Point(221, 74);
             this.Label4.Name = "Label4";
             this.Label4.Size = new Size(110, 13);
             this.Label4.TabIndex = 8;
@@ -124,7 +124,7 @@ namespace MNLiens
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.ButtonCancel;
-            this.ClientSize = new Size(0x17a, 0x8d);
+            this.ClientSize = new Size(378, 141);
             this.Controls.Add(this.Label4);
             this.Controls.Add(this.Textiasp);
             this.Controls.Add(this.Label3);
@@ -158,7 +158,6 @@ namespace MNLiens
             this.TextDataLib.Text = objSetting.DataLibrary;
             this.TextSystem.Text = objSetting.System;
             this.Textiasp.Text = objSetting.iasp.Trim();
-            objSetting = null;
         }
 
         private void SaveSettings()
@@ -168,7 +167,6 @@ namespace MNLiens
             objSetting.System = this.TextSystem.Text.Trim();
             objSetting.iasp = this.Textiasp.Text.Trim();
             objSetting.Save();
-            objSetting = null;
         }
 
         private void Setup_Load(object sender, EventArgs e)
