@@ -28,20 +28,13 @@ sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
         {
             if (!addedHandler)
             {
-                object with_1 = addedHandlerLockObject;
-                global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(with_1);
-                global::System.Threading.Monitor.Enter(with_1);
-                try
+                lock (addedHandlerLockObject)
                 {
                     if (!addedHandler)
                     {
                         MyProject.Application.Shutdown += AutoSaveSettings;
                         addedHandler = true;
                     }
-                }
-                finally
-                {
-                    global::System.Threading.Monitor.Exit(with_1);
                 }
             }
 
